@@ -1,0 +1,714 @@
+namespace AxSCRIBBLELib
+{
+     using AxHost                   = System.Windows.Forms.AxHost;
+     
+     
+
+    public partial class AxImageViewer : AxHost
+    {
+        /// <summary>
+        /// Handlers are stored in the backing field s. Raising the event from that field should
+        /// copy it to a local first, because another thread can swap it at any moment.
+        /// </summary>
+        public event System.EventHandler MMouseButtonUp {
+            add {
+                // This is a lock-free subscribe. Delegates are immutable, so each attempt builds a
+                // new invocation list from a snapshot of the backing field and never edits the
+                // shared list in place.
+                System.EventHandler eventHandler = this.s;
+                System.EventHandler eventHandler2;
+                do
+                {
+                   eventHandler2 = eventHandler;
+                   System.EventHandler value2 = (System.EventHandler)System.Delegate.Combine(eventHandler2, value);
+                   // Publish the combined list only if the field still holds the snapshot taken at
+                   // the top of this pass. CompareExchange returns what the field held, so a
+                   // different reference means another thread subscribed or unsubscribed in
+                   // between, and this pass must repeat with that newer list.
+                   eventHandler = System.Threading.Interlocked.CompareExchange(ref this.s, value2, eventHandler2);
+                }
+                while ((object)eventHandler != (object)eventHandler2);
+            }
+            remove
+            {
+                // This is a lock-free unsubscribe. It needs the same snapshot and retry pattern as
+                // add so that concurrent adds and removes on other threads are never lost.
+                System.EventHandler eventHandler = this.s;
+                System.EventHandler eventHandler2;
+                do
+                {
+                    eventHandler2 = eventHandler;
+                    System.EventHandler value2 = (System.EventHandler)System.Delegate.Remove(eventHandler2, value);
+                    // This mirrors the add accessor. Removing a handler that was never added gives
+                    // back the same list, so the swap succeeds at once and nothing changes.
+                    // Removing the last handler leaves the field null.
+                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this.s, value2, eventHandler2);
+                }
+                while ((object)eventHandler != (object)eventHandler2);
+            }
+        }
+        public event _DImageViewerEvents_OnMouseWheelEventHandler OnMouseWheel {
+            add {
+                // This is the same lock-free pattern as MMouseButtonUp, kept on field t. It must
+                // stay identical in shape or concurrent subscriptions to the wheel event could be
+                // dropped.
+                _DImageViewerEvents_OnMouseWheelEventHandler eventHandler = this.t;
+                _DImageViewerEvents_OnMouseWheelEventHandler eventHandler2;
+                do
+                {
+                   eventHandler2 = eventHandler;
+                   _DImageViewerEvents_OnMouseWheelEventHandler value2 = (_DImageViewerEvents_OnMouseWheelEventHandler)System.Delegate.Combine(eventHandler2, value);
+                   // Swap in the new list only if t is still the snapshot; otherwise retry against
+                   // the value that CompareExchange returned.
+                   eventHandler = System.Threading.Interlocked.CompareExchange(ref this.t, value2, eventHandler2);
+                }
+                while ((object)eventHandler != (object)eventHandler2);
+            }
+            remove
+            {
+                _DImageViewerEvents_OnMouseWheelEventHandler eventHandler = this.t;
+                _DImageViewerEvents_OnMouseWheelEventHandler eventHandler2;
+                do
+                {
+                    eventHandler2 = eventHandler;
+                    _DImageViewerEvents_OnMouseWheelEventHandler value2 = (_DImageViewerEvents_OnMouseWheelEventHandler)System.Delegate.Remove(eventHandler2, value);
+                    // Removing a handler that is not subscribed leaves t unchanged, so the loop
+                    // ends after one pass.
+                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this.t, value2, eventHandler2);
+                }
+                while ((object)eventHandler != (object)eventHandler2);
+            }
+        }
+        /// <summary>
+        /// This forwards straight to the hosted control and returns its short result unchanged.
+        /// This wrapper does not check page or image index ranges.
+        /// </summary>
+        public virtual short BarCodeReadPDFScan(short iPage, short iImageIndex)
+        {
+            // Every pass-through method starts with this guard. The underlying control does not
+            // exist before the handle is created, or after it is destroyed, so calling through a
+            // null ocx is not allowed. The exception carries the method name so the caller can
+            // tell which call came too early or too late.
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("BarCodeReadPDFScan", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            short returnValue = ocx.BarCodeReadPDFScan(iPage, iImageIndex);
+            return returnValue;
+        }
+        /// <summary>
+        /// Like the other PDFEdit calls, this works on file paths and reports success only through
+        /// its bool result. A false result does not throw, so callers must check it.
+        /// </summary>
+        public virtual bool PDFEditAddPage(string strSourceFile, short iPageInsert, string strAppendFile, string strOutputFile)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFEditAddPage", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PDFEditAddPage(strSourceFile, iPageInsert, strAppendFile, strOutputFile);
+            return returnValue;
+        }
+        /// <summary>
+        /// The scale factors are doubles and pass through unchanged. Page range limits are short,
+        /// so page numbers above 32767 cannot be expressed through this wrapper.
+        /// </summary>
+        public virtual bool PDFEditAddWatermarkImage(string strSourceFile, string strOutputFile, string strImageFile, short iStartPage, short iEndPage, int iX, int iY, double iScaleX, double iScaleY)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFEditAddWatermarkImage", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PDFEditAddWatermarkImage(strSourceFile, strOutputFile, strImageFile, iStartPage, iEndPage, iX, iY, iScaleX, iScaleY);
+            return returnValue;
+        }
+        /// <summary>
+        /// The colour channels are passed as separate shorts. This wrapper does not clamp them to
+        /// any range.
+        /// </summary>
+        public virtual bool PDFEditAddWatermarkLines(string strSourceFile, string strOutputFile, short iStartPage, short iEndPage, short iStrokeWidth, short iRed, short iGreen, short iBlue)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFEditAddWatermarkLines", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PDFEditAddWatermarkLines(strSourceFile, strOutputFile, iStartPage, iEndPage, iStrokeWidth, iRed, iGreen, iBlue);
+            return returnValue;
+        }
+        /// <summary>
+        /// Text1 places the text by alignment codes, while Text2 takes explicit X and Y
+        /// coordinates. Both forward every argument unchanged and in the same order.
+        /// </summary>
+        public virtual bool PDFEditAddWatermarkText1(string strSourceFile, string strOutputFile, string strText, short iStartPage, short iEndPage, short iFontSize, string strFontName, bool bFontBold, bool bFontItalic, short iRotation, short iHorizAlignment, short iVertAlignment, short iTextRed, short iTextGreen, short iTextBlue)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFEditAddWatermarkText1", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PDFEditAddWatermarkText1(strSourceFile, strOutputFile, strText, iStartPage, iEndPage, iFontSize, strFontName, bFontBold, bFontItalic, iRotation, iHorizAlignment, iVertAlignment, iTextRed, iTextGreen, iTextBlue);
+            return returnValue;
+        }
+        public virtual bool PDFEditAddWatermarkText2(string strSourceFile, string strOutputFile, string strText, short iStartPage, short iEndPage, short iFontSize, string strFontName, bool bFontBold, bool bFontItalic, short iRotation, int iX, int iY, short iTextRed, short iTextGreen, short iTextBlue)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFEditAddWatermarkText2", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PDFEditAddWatermarkText2(strSourceFile, strOutputFile, strText, iStartPage, iEndPage, iFontSize, strFontName, bFontBold, bFontItalic, iRotation, iX, iY, iTextRed, iTextGreen, iTextBlue);
+            return returnValue;
+        }
+        public virtual bool PDFEditCrop(string strSourceFile, int iLeft, int iTop, int iRight, int iBottom, string strOutputFile)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFEditCrop", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PDFEditCrop(strSourceFile, iLeft, iTop, iRight, iBottom, strOutputFile);
+            return returnValue;
+        }
+        public virtual bool PDFEditDeletePage(string strSourceFile, short iPage)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFEditDeletePage", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PDFEditDeletePage(strSourceFile, iPage);
+            return returnValue;
+        }
+        /// <summary>
+        /// The passwords travel as plain managed strings to the control, and nothing here clears
+        /// them from memory afterwards.
+        /// </summary>
+        public virtual bool PDFEditEncrypt(string strSourceFile, string strOutputFile, string strUserPass, string strOwnerPass)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFEditEncrypt", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PDFEditEncrypt(strSourceFile, strOutputFile, strUserPass, strOwnerPass);
+            return returnValue;
+        }
+        /// <summary>
+        /// iWidth and iHeight are passed by ref, so the control writes its results into the
+        /// caller's variables. Those values are only meaningful when the call returns true.
+        /// </summary>
+        public virtual bool PDFEditGetFileInfo(string strSourceFile, ref int iWidth, ref int iHeight)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFEditGetFileInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            // The ref arguments go straight through, so whatever the control writes reaches the
+            // caller directly, with no copy made in this method.
+            bool returnValue = ocx.PDFEditGetFileInfo(strSourceFile, ref iWidth, ref iHeight);
+            return returnValue;
+        }
+        public virtual bool PDFEditImageExtract(string strSourceFile, string strOutputDir)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFEditImageExtract", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PDFEditImageExtract(strSourceFile, strOutputDir);
+            return returnValue;
+        }
+        public virtual bool PDFEditMasking(string strSourceFile, string strOutputFile, short iStartPage, short iEndPage, int iX, int iY, int iWidth, int iHeight, short iRectRed, short iRectGreen, short iRectBlue)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFEditMasking", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PDFEditMasking(strSourceFile, strOutputFile, iStartPage, iEndPage, iX, iY, iWidth, iHeight, iRectRed, iRectGreen, iRectBlue);
+            return returnValue;
+        }
+        public virtual bool PDFEditMerge(string strSource1File, string strSource2File, string strOutputFile)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFEditMerge", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PDFEditMerge(strSource1File, strSource2File, strOutputFile);
+            return returnValue;
+        }
+        /// <summary>
+        /// Each source contributes only its own start and end page range, and the range arguments
+        /// are forwarded without any validation.
+        /// </summary>
+        public virtual bool PDFEditMergeEx(string strSource1File, short iSource1StartPage, short iSource1EndPage, string strSource2File, short iSource2StartPage, short iSource2EndPage, string strOutputFile)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFEditMergeEx", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PDFEditMergeEx(strSource1File, iSource1StartPage, iSource1EndPage, strSource2File, iSource2StartPage, iSource2EndPage, strOutputFile);
+            return returnValue;
+        }
+        public virtual bool PDFEditMergeWithBookmarks(string strSource1File, string strSource2File, string strOutputFile, string strBookmarkRootTitle, string strSource1OutlineTitle, string strSource2OutlineTitle)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFEditMergeWithBookmarks", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PDFEditMergeWithBookmarks(strSource1File, strSource2File, strOutputFile, strBookmarkRootTitle, strSource1OutlineTitle, strSource2OutlineTitle);
+            return returnValue;
+        }
+        public virtual bool PDFEditRotate(string strSourceFile, string strOutputFile, short iPageNo, short iRotateAngle)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFEditRotate", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PDFEditRotate(strSourceFile, strOutputFile, iPageNo, iRotateAngle);
+            return returnValue;
+        }
+        public virtual bool PDFEditSplit(string strSourceFile, short iStartFromPageNo, string strOutputFile1, string strOutputFile2)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFEditSplit", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PDFEditSplit(strSourceFile, iStartFromPageNo, strOutputFile1, strOutputFile2);
+            return returnValue;
+        }
+        public virtual bool PDFEditGetBitmapBySize(string strPDFFile, short iPage, double iScale, string strOutputImageFile)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFEditGetBitmapBySize", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PDFEditGetBitmapBySize(strPDFFile, iPage, iScale, strOutputImageFile);
+            return returnValue;
+        }
+        /// <summary>
+        /// strFileName is passed by ref, which means the control may write a different string back
+        /// into the caller's variable after the call returns.
+        /// </summary>
+        public virtual short PDFUnicodeLoadMultiPage(ref string strFileName, short iPage)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFUnicodeLoadMultiPage", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            short returnValue = ocx.PDFUnicodeLoadMultiPage(ref strFileName, iPage);
+            return returnValue;
+        }
+        /// <summary>
+        /// This returns the short produced by the control. Later PDFWriter drawing calls take a
+        /// page number, which callers typically obtain from this result.
+        /// </summary>
+        public virtual short PDFWriterAddPage(short iPageType, bool bLandscale)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFWriterAddPage", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            short returnValue = ocx.PDFWriterAddPage(iPageType, bLandscale);
+            return returnValue;
+        }
+        /// <summary>
+        /// This resets the control's pending PDFWriter state. It is a void call, so failures cannot
+        /// be reported through a return value.
+        /// </summary>
+        public virtual void PDFWriterClearAll()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFWriterClearAll", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            ocx.PDFWriterClearAll();
+        }
+        /// <summary>
+        /// This writes out whatever pages and drawings were queued through the PDFWriter calls. Its
+        /// bool result is the only success signal the caller gets.
+        /// </summary>
+        public virtual bool PDFWriterCreatePDF(string strOutputPDFFile, string strCreator, string strAuthor, string strTitle, string strSubject, string strKeywords, string strProducer)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFWriterCreatePDF", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PDFWriterCreatePDF(strOutputPDFFile, strCreator, strAuthor, strTitle, strSubject, strKeywords, strProducer);
+            return returnValue;
+        }
+        public virtual void PDFWriterDrawEllipse(short iPageNumber, int iDstX, int iDstY, int iWidth, int iHeight, short iBorderWidth, short iRed, short iGreen, short iBlue, bool bFill)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFWriterDrawEllipse", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            ocx.PDFWriterDrawEllipse(iPageNumber, iDstX, iDstY, iWidth, iHeight, iBorderWidth, iRed, iGreen, iBlue, bFill);
+        }
+        public virtual void PDFWriterDrawLine(short iPageNumber, int iX1, int iY1, int iX2, int iY2, short iBorderWidth, short iRed, short iGreen, short iBlue)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFWriterDrawLine", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            ocx.PDFWriterDrawLine(iPageNumber, iX1, iY1, iX2, iY2, iBorderWidth, iRed, iGreen, iBlue);
+        }
+        /// <summary>
+        /// The name Rectange is kept as it is because it must match the interop member it forwards
+        /// to.
+        /// </summary>
+        public virtual void PDFWriterDrawRectange(short iPageNumber, int iDstX, int iDstY, int iWidth, int iHeight, short iBorderWidth, short iRed, short iGreen, short iBlue, bool bFill)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFWriterDrawRectange", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            ocx.PDFWriterDrawRectange(iPageNumber, iDstX, iDstY, iWidth, iHeight, iBorderWidth, iRed, iGreen, iBlue, bFill);
+        }
+        public virtual bool PDFWriterDrawImage(short iPageNumber, string strImageFile, int iX, int iY, double iScaleX, double iScaleY)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFWriterDrawImage", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PDFWriterDrawImage(iPageNumber, strImageFile, iX, iY, iScaleX, iScaleY);
+            return returnValue;
+        }
+        public virtual void PDFWriterDrawText(short iPageNumber, string strFontName, bool bBold, bool bItalic, bool bEmbed, int iX, int iY, string strText, short iFontSize, short iTextRed, short iTextGreen, short iTextBlue)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFWriterDrawText", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            ocx.PDFWriterDrawText(iPageNumber, strFontName, bBold, bItalic, bEmbed, iX, iY, strText, iFontSize, iTextRed, iTextGreen, iTextBlue);
+        }
+        public virtual bool PPTXAddImage(short iSlideNo, string strSourceImage)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PPTXAddImage", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PPTXAddImage(iSlideNo, strSourceImage);
+            return returnValue;
+        }
+        public virtual bool PPTXCreate(string strOutputPPTXFile)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PPTXCreate", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PPTXCreate(strOutputPPTXFile);
+            return returnValue;
+        }
+
+        public virtual bool PPTXAddText(short iSlideNo, string strText, short iCol, short iRow, string strFontName, short iFontSize, short iFgColorR, short iFgColorG, short iFgColorB, bool bBold, bool bItalic, bool bUnderline)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PPTXAddText", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PPTXAddText(iSlideNo, strText, iCol, iRow, strFontName, iFontSize, iFgColorR, iFgColorG, iFgColorB, bBold, bItalic, bUnderline);
+            return returnValue;
+        }
+        public virtual void PPTXSetBgColor(short iSlideNo, short iBgColorR, short iBgColorG, short iBgColorB)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PPTXSetBgColor", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            ocx.PPTXSetBgColor(iSlideNo, iBgColorR, iBgColorG, iBgColorB);
+        }
+        /// <summary>
+        /// The bullet items are passed as a single string, and this wrapper does no splitting of
+        /// its own.
+        /// </summary>
+        public virtual void PPTXAddBulletList(short iSlideNo, string strTextListDelimitComma, short iStartRow, string strFontName, short iFontSize, short iFgColorR, short iFgColorG, short iFgColorB, bool bBold, bool bItalic, bool bUnderline)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PPTXAddBulletList", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            ocx.PPTXAddBulletList(iSlideNo, strTextListDelimitComma, iStartRow, strFontName, iFontSize, iFgColorR, iFgColorG, iFgColorB, bBold, bItalic, bUnderline);
+        }
+        public virtual void PPTXSetSlideDelay(short iSlideNo, short iWaitSecond)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PPTXSetSlideDelay", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            ocx.PPTXSetSlideDelay(iSlideNo, iWaitSecond);
+        }
+        public virtual void PPTXReset()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PPTXReset", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            ocx.PPTXReset();
+        }
+        public virtual bool PPTXAddTitle(short iSlideNo, string strText, string strFontName, short iFontSize, short iFgColorR, short iFgColorG, short iFgColorB, bool bBold, bool bItalic, bool bUnderline)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PPTXAddTitle", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PPTXAddTitle(iSlideNo, strText, strFontName, iFontSize, iFgColorR, iFgColorG, iFgColorB, bBold, bItalic, bUnderline);
+            return returnValue;
+        }
+        public virtual void SetControlFocus()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("SetControlFocus", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            ocx.SetControlFocus();
+        }
+        public virtual short GetCurrentPage()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("GetCurrentPage", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            short returnValue = ocx.GetCurrentPage();
+            return returnValue;
+        }
+        public virtual short PDFFormFieldsCount()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFFormFieldsCount", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            short returnValue = ocx.PDFFormFieldsCount();
+            return returnValue;
+        }
+        
+        /// <summary>
+        /// Form field accessors take a short index, and no bounds check against PDFFormFieldsCount
+        /// happens here.
+        /// </summary>
+        public virtual string PDFFormFieldsText(short index)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFFormFieldsText", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            string returnValue = ocx.PDFFormFieldsText(index);
+            return returnValue;
+        }
+        public virtual short PDFFormFieldsIsCheck(short index)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFFormFieldsIsCheck", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            short returnValue = ocx.PDFFormFieldsIsCheck(index);
+            return returnValue;
+        }
+        public virtual bool PDFFormFieldsSetText(short index, string strText)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFFormFieldsSetText", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PDFFormFieldsSetText(index, strText);
+            return returnValue;
+        }
+        
+        public virtual bool PDFFormFieldsSetChecked(short index, short iChecked)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFFormFieldsSetChecked", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PDFFormFieldsSetChecked(index, iChecked);
+            return returnValue;
+        }
+        public virtual bool PDFFormFieldsSetCboListBoxIndex(short index, short iSelCboListIndex)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFFormFieldsSetCboListBoxIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PDFFormFieldsSetCboListBoxIndex(index, iSelCboListIndex);
+            return returnValue;
+        }
+        public virtual short PDFFormFieldsWidgetType(short index)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFFormFieldsWidgetType", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            short returnValue = ocx.PDFFormFieldsWidgetType(index);
+            return returnValue;
+        }
+        public virtual short PDFFormFieldsCboListBoxIndex(short index)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFFormFieldsCboListBoxIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            short returnValue = ocx.PDFFormFieldsCboListBoxIndex(index);
+            return returnValue;
+        }
+        public virtual string PDFFormFieldsLabel(short index)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFFormFieldsLabel", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            string returnValue = ocx.PDFFormFieldsLabel(index);
+            return returnValue;
+        }
+        /// <summary>
+        /// This returns the control's result as a double and applies no rounding or range check of
+        /// its own.
+        /// </summary>
+        public virtual double DeSkew()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("DeSkew", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            // The cast makes the double return type explicit whatever numeric type the interop
+            // call declares. It has no effect when that type is already double.
+            double returnValue =(double) ocx.DeSkew();
+            return returnValue;
+        }
+        public virtual bool AutoBorderRemove()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("AutoBorderRemove", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.AutoBorderRemove();
+            return returnValue;
+        }
+        public virtual string PDFFormFieldsName(short index)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFFormFieldsName", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            string returnValue = ocx.PDFFormFieldsName(index);
+            return returnValue;
+        }
+        /// <summary>
+        /// This returns void, so the caller cannot learn here whether the output file was actually
+        /// written.
+        /// </summary>
+        public virtual void PDFFormFieldsUpdate(string strOutputPDFFile, short iOutputPageNo)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFFormFieldsUpdate", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            ocx.PDFFormFieldsUpdate(strOutputPDFFile, iOutputPageNo);
+        }
+        public virtual bool PDFExportText(string strOutputFile, short iPage, short iOutputType)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("PDFExportText", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.PDFExportText(strOutputFile, iPage, iOutputType);
+            return returnValue;
+        }
+        public virtual bool SavePDF(string strOutputPDFFile, bool bFastWebAccess)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("SavePDF", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.SavePDF(strOutputPDFFile, bFastWebAccess);
+            return returnValue;
+        }
+        /// <summary>
+        /// The encryption mode is an int code forwarded as is. The owner password and the user
+        /// password appear in that order, which is the reverse of PDFEditEncrypt.
+        /// </summary>
+        public virtual bool SavePDFWithPassword(string strOutputPDFFile, bool bFastWebAccess, int iEncrypeMode, string strOwnerPassword, string strUserPassword)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("SavePDFWithPassword", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.SavePDFWithPassword(strOutputPDFFile, bFastWebAccess, iEncrypeMode, strOwnerPassword, strUserPassword);
+            return returnValue;
+        }
+        /// <summary>
+        /// Each permission flag maps to one argument of the control call. Their order must match
+        /// the interop signature exactly, because swapping two bools would still compile.
+        /// </summary>
+        public virtual bool SavePDFWithPermissions(string strOutputPDFFile, bool bFastWebAccess, int iEncrypeMode, bool bEnablePrint, bool bEnableHQPrint, bool bEnableModify, bool bEnableCopy, bool bEnableFillForm, bool bEnableModifyAnnotation, bool bEnableAssemblyDocument)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("SavePDFWithPermissions", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool returnValue = ocx.SavePDFWithPermissions(strOutputPDFFile, bFastWebAccess, iEncrypeMode, bEnablePrint, bEnableHQPrint, bEnableModify, bEnableCopy, bEnableFillForm, bEnableModifyAnnotation, bEnableAssemblyDocument);
+            return returnValue;
+        }
+        public virtual void ClearDrawFillPie()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("ClearDrawFillPie", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            ocx.ClearDrawFillPie();
+        }
+        public virtual void ClearDrawFillRectangle()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("ClearDrawFillRectangle", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            ocx.ClearDrawFillRectangle();
+        }
+        public virtual void ClearDrawLine()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("ClearDrawLine", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            ocx.ClearDrawLine();
+        }
+        public virtual void ClearDrawPie()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("ClearDrawPie", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            ocx.ClearDrawPie();
+        }
+        public virtual void ClearDrawRectangle()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("ClearDrawRectangle", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            ocx.ClearDrawRectangle();
+        }
+        public virtual void ClearDrawTexturedLine()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("ClearDrawTexturedLine", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            ocx.ClearDrawTexturedLine();
+        }
+        /// <summary>
+        /// clrTranColor is an unsigned colour value and is forwarded without any conversion. The
+        /// short positions and sizes limit each coordinate to the range of a short.
+        /// </summary>
+        public virtual void DrawImageEx(short iXPos, short iYPos, short iWidth, short iHeight, string strImageFile, uint clrTranColor, short iAlphaValue, short iInterpolationMode)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("DrawImageEx", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            ocx.DrawImageEx(iXPos, iYPos, iWidth, iHeight, strImageFile, clrTranColor, iAlphaValue, iInterpolationMode);
+        }
+        public virtual void DrawImage(short iXPos, short iYPos, string strImageFile, uint clrTranColor, short iAlphaValue)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("DrawImage", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            ocx.DrawImage(iXPos, iYPos, strImageFile, clrTranColor, iAlphaValue);
+        }
+
+    }
+}

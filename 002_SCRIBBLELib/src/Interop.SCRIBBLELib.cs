@@ -753,5 +753,16 @@ namespace SCRIBBLELib
         void PDFFormFieldsUpdate([In][MarshalAs(UnmanagedType.BStr)] string strOutputPDFFile, [In] short iOutputPageNo);
         [DispId(384)]
         bool PDFExportText([In][MarshalAs(UnmanagedType.BStr)] string strOutputFile, [In] short iPage, [In] short iOutputType);
+        [DispId(385)]
+        bool SavePDF([In][MarshalAs(UnmanagedType.BStr)] string strOutputPDFFile, [In] bool bFastWebAccess);
+        [DispId(386)]
+        bool SavePDFWithPassword([In][MarshalAs(UnmanagedType.BStr)] string strOutputPDFFile, [In] bool bFastWebAccess, [In] int iEncrypeMode, [In][MarshalAs(UnmanagedType.BStr)] string strOwnerPassword, [In][MarshalAs(UnmanagedType.BStr)] string strUserPassword);
+        [DispId(387)]
+        bool SavePDFWithPermissions([In][MarshalAs(UnmanagedType.BStr)] string strOutputPDFFile, [In] bool bFastWebAccess, [In] int iEncrypeMode, [In] bool bEnablePrint, [In] bool bEnableHQPrint, [In] bool bEnableModify, [In] bool bEnableCopy, [In] bool bEnableFillForm, [In] bool bEnableModifyAnnotation, [In] bool bEnableAssemblyDocument);
+    }
+
+    // The members are the component's own constants, which no line here names; callers cast them.
+    public enum ROTATE_TYPE
+    {
     }
 }

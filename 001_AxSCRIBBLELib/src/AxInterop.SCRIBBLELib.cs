@@ -6,6 +6,14 @@ namespace AxSCRIBBLELib
 
     public partial class AxImageViewer : AxHost
     {
+        private SCRIBBLELib._DImageViewer ocx;
+        private System.EventHandler s;
+        private _DImageViewerEvents_OnMouseWheelEventHandler t;
+
+        public AxImageViewer() :
+                base("c9460283-3eed-11d0-a647-00a0c91ef7b9")
+        {
+        }
         /// <summary>
         /// Handlers are stored in the backing field s. Raising the event from that field should
         /// copy it to a local first, because another thread can swap it at any moment.
@@ -710,5 +718,17 @@ namespace AxSCRIBBLELib
             ocx.DrawImage(iXPos, iYPos, strImageFile, clrTranColor, iAlphaValue);
         }
 
+    }
+
+    public delegate void _DImageViewerEvents_OnMouseWheelEventHandler(object sender, _DImageViewerEvents_OnMouseWheelEvent e);
+
+    public class _DImageViewerEvents_OnMouseWheelEvent
+    {
+        public short zDelta;
+
+        public _DImageViewerEvents_OnMouseWheelEvent(short zDelta)
+        {
+            this.zDelta = zDelta;
+        }
     }
 }

@@ -9,10 +9,53 @@ namespace AxSCRIBBLELib
         private SCRIBBLELib._DImageViewer ocx;
         private System.EventHandler s;
         private _DImageViewerEvents_OnMouseWheelEventHandler t;
+        private AxImageViewerEventMulticaster eventMulticaster;
+        private AxHost.ConnectionPointCookie cookie;
 
         public AxImageViewer() :
                 base("c9460283-3eed-11d0-a647-00a0c91ef7b9")
         {
+        }
+        protected override void CreateSink()
+        {
+            try
+            {
+                this.eventMulticaster = new AxImageViewerEventMulticaster(this);
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(SCRIBBLELib._DImageViewerEvents));
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+        protected override void DetachSink()
+        {
+            try
+            {
+                this.cookie.Disconnect();
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+        protected override void AttachInterfaces()
+        {
+            this.ocx = (SCRIBBLELib._DImageViewer)this.GetOcx();
+        }
+        internal void RaiseOnMMouseButtonUp(object sender, System.EventArgs e)
+        {
+            System.EventHandler handler = this.s;
+            if (handler != null)
+            {
+                handler(sender, e);
+            }
+        }
+        internal void RaiseOnOnMouseWheel(object sender, _DImageViewerEvents_OnMouseWheelEvent e)
+        {
+            _DImageViewerEvents_OnMouseWheelEventHandler handler = this.t;
+            if (handler != null)
+            {
+                handler(sender, e);
+            }
         }
         /// <summary>
         /// Handlers are stored in the backing field s. Raising the event from that field should
@@ -718,6 +761,24 @@ namespace AxSCRIBBLELib
             ocx.DrawImage(iXPos, iYPos, strImageFile, clrTranColor, iAlphaValue);
         }
 
+    }
+
+    public class AxImageViewerEventMulticaster : SCRIBBLELib._DImageViewerEvents
+    {
+        private AxImageViewer parent;
+
+        public AxImageViewerEventMulticaster(AxImageViewer parent)
+        {
+            this.parent = parent;
+        }
+        public virtual void MMouseButtonUp()
+        {
+            this.parent.RaiseOnMMouseButtonUp(this.parent, new System.EventArgs());
+        }
+        public virtual void OnMouseWheel(short zDelta)
+        {
+            this.parent.RaiseOnOnMouseWheel(this.parent, new _DImageViewerEvents_OnMouseWheelEvent(zDelta));
+        }
     }
 
     public delegate void _DImageViewerEvents_OnMouseWheelEventHandler(object sender, _DImageViewerEvents_OnMouseWheelEvent e);

@@ -761,6 +761,22 @@ namespace SCRIBBLELib
         bool SavePDFWithPermissions([In][MarshalAs(UnmanagedType.BStr)] string strOutputPDFFile, [In] bool bFastWebAccess, [In] int iEncrypeMode, [In] bool bEnablePrint, [In] bool bEnableHQPrint, [In] bool bEnableModify, [In] bool bEnableCopy, [In] bool bEnableFillForm, [In] bool bEnableModifyAnnotation, [In] bool bEnableAssemblyDocument);
     }
 
+    /// <summary>
+    /// The control's events, raised through its connection point on the sink that the wrapper
+    /// connects. The DispIds must match the component's type library, as on _DImageViewer.
+    /// </summary>
+    [Guid("C9460282-3EED-11D0-A647-00A0C91EF7B9")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [ComImport]
+    public interface _DImageViewerEvents
+    {
+        [DispId(1)]
+        void MMouseButtonUp();
+        [DispId(2)]
+        void OnMouseWheel([In] short zDelta);
+    }
+
     // The members are the component's own constants, which no line here names; callers cast them.
     public enum ROTATE_TYPE
     {

@@ -7,8 +7,8 @@ namespace AxSCRIBBLELib
     public partial class AxImageViewer : AxHost
     {
         private SCRIBBLELib._DImageViewer ocx;
-        private System.EventHandler s;
-        private _DImageViewerEvents_OnMouseWheelEventHandler t;
+        private System.EventHandler mMouseButtonUpHandler;
+        private _DImageViewerEvents_OnMouseWheelEventHandler onMouseWheelHandler;
         private AxImageViewerEventMulticaster eventMulticaster;
         private AxHost.ConnectionPointCookie cookie;
 
@@ -43,7 +43,7 @@ namespace AxSCRIBBLELib
         }
         internal void RaiseOnMMouseButtonUp(object sender, System.EventArgs e)
         {
-            System.EventHandler handler = this.s;
+            System.EventHandler handler = this.mMouseButtonUpHandler;
             if (handler != null)
             {
                 handler(sender, e);
@@ -51,22 +51,23 @@ namespace AxSCRIBBLELib
         }
         internal void RaiseOnOnMouseWheel(object sender, _DImageViewerEvents_OnMouseWheelEvent e)
         {
-            _DImageViewerEvents_OnMouseWheelEventHandler handler = this.t;
+            _DImageViewerEvents_OnMouseWheelEventHandler handler = this.onMouseWheelHandler;
             if (handler != null)
             {
                 handler(sender, e);
             }
         }
         /// <summary>
-        /// Handlers are stored in the backing field s. Raising the event from that field should
-        /// copy it to a local first, because another thread can swap it at any moment.
+        /// Handlers are stored in the backing field mMouseButtonUpHandler. Raising the event from
+        /// that field should copy it to a local first, because another thread can swap it at any
+        /// moment.
         /// </summary>
         public event System.EventHandler MMouseButtonUp {
             add {
                 // This is a lock-free subscribe. Delegates are immutable, so each attempt builds a
                 // new invocation list from a snapshot of the backing field and never edits the
                 // shared list in place.
-                System.EventHandler eventHandler = this.s;
+                System.EventHandler eventHandler = this.mMouseButtonUpHandler;
                 System.EventHandler eventHandler2;
                 do
                 {
@@ -76,7 +77,7 @@ namespace AxSCRIBBLELib
                    // the top of this pass. CompareExchange returns what the field held, so a
                    // different reference means another thread subscribed or unsubscribed in
                    // between, and this pass must repeat with that newer list.
-                   eventHandler = System.Threading.Interlocked.CompareExchange(ref this.s, value2, eventHandler2);
+                   eventHandler = System.Threading.Interlocked.CompareExchange(ref this.mMouseButtonUpHandler, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
@@ -84,7 +85,7 @@ namespace AxSCRIBBLELib
             {
                 // This is a lock-free unsubscribe. It needs the same snapshot and retry pattern as
                 // add so that concurrent adds and removes on other threads are never lost.
-                System.EventHandler eventHandler = this.s;
+                System.EventHandler eventHandler = this.mMouseButtonUpHandler;
                 System.EventHandler eventHandler2;
                 do
                 {
@@ -93,39 +94,39 @@ namespace AxSCRIBBLELib
                     // This mirrors the add accessor. Removing a handler that was never added gives
                     // back the same list, so the swap succeeds at once and nothing changes.
                     // Removing the last handler leaves the field null.
-                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this.s, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this.mMouseButtonUpHandler, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
         }
         public event _DImageViewerEvents_OnMouseWheelEventHandler OnMouseWheel {
             add {
-                // This is the same lock-free pattern as MMouseButtonUp, kept on field t. It must
-                // stay identical in shape or concurrent subscriptions to the wheel event could be
-                // dropped.
-                _DImageViewerEvents_OnMouseWheelEventHandler eventHandler = this.t;
+                // This is the same lock-free pattern as MMouseButtonUp, kept on field
+                // onMouseWheelHandler. It must stay identical in shape or concurrent subscriptions
+                // to the wheel event could be dropped.
+                _DImageViewerEvents_OnMouseWheelEventHandler eventHandler = this.onMouseWheelHandler;
                 _DImageViewerEvents_OnMouseWheelEventHandler eventHandler2;
                 do
                 {
                    eventHandler2 = eventHandler;
                    _DImageViewerEvents_OnMouseWheelEventHandler value2 = (_DImageViewerEvents_OnMouseWheelEventHandler)System.Delegate.Combine(eventHandler2, value);
-                   // Swap in the new list only if t is still the snapshot; otherwise retry against
-                   // the value that CompareExchange returned.
-                   eventHandler = System.Threading.Interlocked.CompareExchange(ref this.t, value2, eventHandler2);
+                   // Swap in the new list only if onMouseWheelHandler is still the snapshot;
+                   // otherwise retry against the value that CompareExchange returned.
+                   eventHandler = System.Threading.Interlocked.CompareExchange(ref this.onMouseWheelHandler, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }
             remove
             {
-                _DImageViewerEvents_OnMouseWheelEventHandler eventHandler = this.t;
+                _DImageViewerEvents_OnMouseWheelEventHandler eventHandler = this.onMouseWheelHandler;
                 _DImageViewerEvents_OnMouseWheelEventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     _DImageViewerEvents_OnMouseWheelEventHandler value2 = (_DImageViewerEvents_OnMouseWheelEventHandler)System.Delegate.Remove(eventHandler2, value);
-                    // Removing a handler that is not subscribed leaves t unchanged, so the loop
-                    // ends after one pass.
-                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this.t, value2, eventHandler2);
+                    // Removing a handler that is not subscribed leaves onMouseWheelHandler
+                    // unchanged, so the loop ends after one pass.
+                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this.onMouseWheelHandler, value2, eventHandler2);
                 }
                 while ((object)eventHandler != (object)eventHandler2);
             }

@@ -67,36 +67,36 @@ namespace AxSCRIBBLELib
                 // This is a lock-free subscribe. Delegates are immutable, so each attempt builds a
                 // new invocation list from a snapshot of the backing field and never edits the
                 // shared list in place.
-                System.EventHandler eventHandler = this.mMouseButtonUpHandler;
-                System.EventHandler eventHandler2;
+                System.EventHandler current = this.mMouseButtonUpHandler;
+                System.EventHandler snapshot;
                 do
                 {
-                   eventHandler2 = eventHandler;
-                   System.EventHandler value2 = (System.EventHandler)System.Delegate.Combine(eventHandler2, value);
+                   snapshot = current;
+                   System.EventHandler combined = (System.EventHandler)System.Delegate.Combine(snapshot, value);
                    // Publish the combined list only if the field still holds the snapshot taken at
                    // the top of this pass. CompareExchange returns what the field held, so a
                    // different reference means another thread subscribed or unsubscribed in
                    // between, and this pass must repeat with that newer list.
-                   eventHandler = System.Threading.Interlocked.CompareExchange(ref this.mMouseButtonUpHandler, value2, eventHandler2);
+                   current = System.Threading.Interlocked.CompareExchange(ref this.mMouseButtonUpHandler, combined, snapshot);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)current != (object)snapshot);
             }
             remove
             {
                 // This is a lock-free unsubscribe. It needs the same snapshot and retry pattern as
                 // add so that concurrent adds and removes on other threads are never lost.
-                System.EventHandler eventHandler = this.mMouseButtonUpHandler;
-                System.EventHandler eventHandler2;
+                System.EventHandler current = this.mMouseButtonUpHandler;
+                System.EventHandler snapshot;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler value2 = (System.EventHandler)System.Delegate.Remove(eventHandler2, value);
+                    snapshot = current;
+                    System.EventHandler remaining = (System.EventHandler)System.Delegate.Remove(snapshot, value);
                     // This mirrors the add accessor. Removing a handler that was never added gives
                     // back the same list, so the swap succeeds at once and nothing changes.
                     // Removing the last handler leaves the field null.
-                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this.mMouseButtonUpHandler, value2, eventHandler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mMouseButtonUpHandler, remaining, snapshot);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)current != (object)snapshot);
             }
         }
         public event _DImageViewerEvents_OnMouseWheelEventHandler OnMouseWheel {
@@ -104,31 +104,31 @@ namespace AxSCRIBBLELib
                 // This is the same lock-free pattern as MMouseButtonUp, kept on field
                 // onMouseWheelHandler. It must stay identical in shape or concurrent subscriptions
                 // to the wheel event could be dropped.
-                _DImageViewerEvents_OnMouseWheelEventHandler eventHandler = this.onMouseWheelHandler;
-                _DImageViewerEvents_OnMouseWheelEventHandler eventHandler2;
+                _DImageViewerEvents_OnMouseWheelEventHandler current = this.onMouseWheelHandler;
+                _DImageViewerEvents_OnMouseWheelEventHandler snapshot;
                 do
                 {
-                   eventHandler2 = eventHandler;
-                   _DImageViewerEvents_OnMouseWheelEventHandler value2 = (_DImageViewerEvents_OnMouseWheelEventHandler)System.Delegate.Combine(eventHandler2, value);
+                   snapshot = current;
+                   _DImageViewerEvents_OnMouseWheelEventHandler combined = (_DImageViewerEvents_OnMouseWheelEventHandler)System.Delegate.Combine(snapshot, value);
                    // Swap in the new list only if onMouseWheelHandler is still the snapshot;
                    // otherwise retry against the value that CompareExchange returned.
-                   eventHandler = System.Threading.Interlocked.CompareExchange(ref this.onMouseWheelHandler, value2, eventHandler2);
+                   current = System.Threading.Interlocked.CompareExchange(ref this.onMouseWheelHandler, combined, snapshot);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)current != (object)snapshot);
             }
             remove
             {
-                _DImageViewerEvents_OnMouseWheelEventHandler eventHandler = this.onMouseWheelHandler;
-                _DImageViewerEvents_OnMouseWheelEventHandler eventHandler2;
+                _DImageViewerEvents_OnMouseWheelEventHandler current = this.onMouseWheelHandler;
+                _DImageViewerEvents_OnMouseWheelEventHandler snapshot;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    _DImageViewerEvents_OnMouseWheelEventHandler value2 = (_DImageViewerEvents_OnMouseWheelEventHandler)System.Delegate.Remove(eventHandler2, value);
+                    snapshot = current;
+                    _DImageViewerEvents_OnMouseWheelEventHandler remaining = (_DImageViewerEvents_OnMouseWheelEventHandler)System.Delegate.Remove(snapshot, value);
                     // Removing a handler that is not subscribed leaves onMouseWheelHandler
                     // unchanged, so the loop ends after one pass.
-                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this.onMouseWheelHandler, value2, eventHandler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.onMouseWheelHandler, remaining, snapshot);
                 }
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)current != (object)snapshot);
             }
         }
         /// <summary>

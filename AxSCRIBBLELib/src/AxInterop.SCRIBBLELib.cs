@@ -145,8 +145,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("BarCodeReadPDFScan", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = ocx.BarCodeReadPDFScan(iPage, iImageIndex);
-            return returnValue;
+            return ocx.BarCodeReadPDFScan(iPage, iImageIndex);
         }
         /// <summary>
         /// Like the other PDFEdit calls, this works on file paths and reports success only through
@@ -158,8 +157,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFEditAddPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PDFEditAddPage(strSourceFile, iPageInsert, strAppendFile, strOutputFile);
-            return returnValue;
+            return ocx.PDFEditAddPage(strSourceFile, iPageInsert, strAppendFile, strOutputFile);
         }
         /// <summary>
         /// The scale factors are doubles and pass through unchanged. Page range limits are short,
@@ -171,8 +169,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFEditAddWatermarkImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PDFEditAddWatermarkImage(strSourceFile, strOutputFile, strImageFile, iStartPage, iEndPage, iX, iY, iScaleX, iScaleY);
-            return returnValue;
+            return ocx.PDFEditAddWatermarkImage(strSourceFile, strOutputFile, strImageFile, iStartPage, iEndPage, iX, iY, iScaleX, iScaleY);
         }
         /// <summary>
         /// The colour channels are passed as separate shorts. This wrapper does not clamp them to
@@ -184,8 +181,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFEditAddWatermarkLines", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PDFEditAddWatermarkLines(strSourceFile, strOutputFile, iStartPage, iEndPage, iStrokeWidth, iRed, iGreen, iBlue);
-            return returnValue;
+            return ocx.PDFEditAddWatermarkLines(strSourceFile, strOutputFile, iStartPage, iEndPage, iStrokeWidth, iRed, iGreen, iBlue);
         }
         /// <summary>
         /// Text1 places the text by alignment codes, while Text2 takes explicit X and Y
@@ -197,8 +193,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFEditAddWatermarkText1", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PDFEditAddWatermarkText1(strSourceFile, strOutputFile, strText, iStartPage, iEndPage, iFontSize, strFontName, bFontBold, bFontItalic, iRotation, iHorizAlignment, iVertAlignment, iTextRed, iTextGreen, iTextBlue);
-            return returnValue;
+            return ocx.PDFEditAddWatermarkText1(strSourceFile, strOutputFile, strText, iStartPage, iEndPage, iFontSize, strFontName, bFontBold, bFontItalic, iRotation, iHorizAlignment, iVertAlignment, iTextRed, iTextGreen, iTextBlue);
         }
         public virtual bool PDFEditAddWatermarkText2(string strSourceFile, string strOutputFile, string strText, short iStartPage, short iEndPage, short iFontSize, string strFontName, bool bFontBold, bool bFontItalic, short iRotation, int iX, int iY, short iTextRed, short iTextGreen, short iTextBlue)
         {
@@ -206,8 +201,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFEditAddWatermarkText2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PDFEditAddWatermarkText2(strSourceFile, strOutputFile, strText, iStartPage, iEndPage, iFontSize, strFontName, bFontBold, bFontItalic, iRotation, iX, iY, iTextRed, iTextGreen, iTextBlue);
-            return returnValue;
+            return ocx.PDFEditAddWatermarkText2(strSourceFile, strOutputFile, strText, iStartPage, iEndPage, iFontSize, strFontName, bFontBold, bFontItalic, iRotation, iX, iY, iTextRed, iTextGreen, iTextBlue);
         }
         public virtual bool PDFEditCrop(string strSourceFile, int iLeft, int iTop, int iRight, int iBottom, string strOutputFile)
         {
@@ -215,8 +209,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFEditCrop", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PDFEditCrop(strSourceFile, iLeft, iTop, iRight, iBottom, strOutputFile);
-            return returnValue;
+            return ocx.PDFEditCrop(strSourceFile, iLeft, iTop, iRight, iBottom, strOutputFile);
         }
         public virtual bool PDFEditDeletePage(string strSourceFile, short iPage)
         {
@@ -224,8 +217,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFEditDeletePage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PDFEditDeletePage(strSourceFile, iPage);
-            return returnValue;
+            return ocx.PDFEditDeletePage(strSourceFile, iPage);
         }
         /// <summary>
         /// The passwords travel as plain managed strings to the control, and nothing here clears
@@ -237,8 +229,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFEditEncrypt", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PDFEditEncrypt(strSourceFile, strOutputFile, strUserPass, strOwnerPass);
-            return returnValue;
+            return ocx.PDFEditEncrypt(strSourceFile, strOutputFile, strUserPass, strOwnerPass);
         }
         /// <summary>
         /// iWidth and iHeight are passed by ref, so the control writes its results into the
@@ -252,8 +243,7 @@ namespace AxSCRIBBLELib
             }
             // The ref arguments go straight through, so whatever the control writes reaches the
             // caller directly, with no copy made in this method.
-            bool returnValue = ocx.PDFEditGetFileInfo(strSourceFile, ref iWidth, ref iHeight);
-            return returnValue;
+            return ocx.PDFEditGetFileInfo(strSourceFile, ref iWidth, ref iHeight);
         }
         public virtual bool PDFEditImageExtract(string strSourceFile, string strOutputDir)
         {
@@ -261,8 +251,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFEditImageExtract", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PDFEditImageExtract(strSourceFile, strOutputDir);
-            return returnValue;
+            return ocx.PDFEditImageExtract(strSourceFile, strOutputDir);
         }
         public virtual bool PDFEditMasking(string strSourceFile, string strOutputFile, short iStartPage, short iEndPage, int iX, int iY, int iWidth, int iHeight, short iRectRed, short iRectGreen, short iRectBlue)
         {
@@ -270,8 +259,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFEditMasking", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PDFEditMasking(strSourceFile, strOutputFile, iStartPage, iEndPage, iX, iY, iWidth, iHeight, iRectRed, iRectGreen, iRectBlue);
-            return returnValue;
+            return ocx.PDFEditMasking(strSourceFile, strOutputFile, iStartPage, iEndPage, iX, iY, iWidth, iHeight, iRectRed, iRectGreen, iRectBlue);
         }
         public virtual bool PDFEditMerge(string strSource1File, string strSource2File, string strOutputFile)
         {
@@ -279,8 +267,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFEditMerge", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PDFEditMerge(strSource1File, strSource2File, strOutputFile);
-            return returnValue;
+            return ocx.PDFEditMerge(strSource1File, strSource2File, strOutputFile);
         }
         /// <summary>
         /// Each source contributes only its own start and end page range, and the range arguments
@@ -292,8 +279,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFEditMergeEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PDFEditMergeEx(strSource1File, iSource1StartPage, iSource1EndPage, strSource2File, iSource2StartPage, iSource2EndPage, strOutputFile);
-            return returnValue;
+            return ocx.PDFEditMergeEx(strSource1File, iSource1StartPage, iSource1EndPage, strSource2File, iSource2StartPage, iSource2EndPage, strOutputFile);
         }
         public virtual bool PDFEditMergeWithBookmarks(string strSource1File, string strSource2File, string strOutputFile, string strBookmarkRootTitle, string strSource1OutlineTitle, string strSource2OutlineTitle)
         {
@@ -301,8 +287,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFEditMergeWithBookmarks", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PDFEditMergeWithBookmarks(strSource1File, strSource2File, strOutputFile, strBookmarkRootTitle, strSource1OutlineTitle, strSource2OutlineTitle);
-            return returnValue;
+            return ocx.PDFEditMergeWithBookmarks(strSource1File, strSource2File, strOutputFile, strBookmarkRootTitle, strSource1OutlineTitle, strSource2OutlineTitle);
         }
         public virtual bool PDFEditRotate(string strSourceFile, string strOutputFile, short iPageNo, short iRotateAngle)
         {
@@ -310,8 +295,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFEditRotate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PDFEditRotate(strSourceFile, strOutputFile, iPageNo, iRotateAngle);
-            return returnValue;
+            return ocx.PDFEditRotate(strSourceFile, strOutputFile, iPageNo, iRotateAngle);
         }
         public virtual bool PDFEditSplit(string strSourceFile, short iStartFromPageNo, string strOutputFile1, string strOutputFile2)
         {
@@ -319,8 +303,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFEditSplit", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PDFEditSplit(strSourceFile, iStartFromPageNo, strOutputFile1, strOutputFile2);
-            return returnValue;
+            return ocx.PDFEditSplit(strSourceFile, iStartFromPageNo, strOutputFile1, strOutputFile2);
         }
         public virtual bool PDFEditGetBitmapBySize(string strPDFFile, short iPage, double iScale, string strOutputImageFile)
         {
@@ -328,8 +311,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFEditGetBitmapBySize", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PDFEditGetBitmapBySize(strPDFFile, iPage, iScale, strOutputImageFile);
-            return returnValue;
+            return ocx.PDFEditGetBitmapBySize(strPDFFile, iPage, iScale, strOutputImageFile);
         }
         /// <summary>
         /// strFileName is passed by ref, which means the control may write a different string back
@@ -341,8 +323,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFUnicodeLoadMultiPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = ocx.PDFUnicodeLoadMultiPage(ref strFileName, iPage);
-            return returnValue;
+            return ocx.PDFUnicodeLoadMultiPage(ref strFileName, iPage);
         }
         /// <summary>
         /// This returns the short produced by the control. Later PDFWriter drawing calls take a
@@ -354,8 +335,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFWriterAddPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = ocx.PDFWriterAddPage(iPageType, bLandscale);
-            return returnValue;
+            return ocx.PDFWriterAddPage(iPageType, bLandscale);
         }
         /// <summary>
         /// This resets the control's pending PDFWriter state. It is a void call, so failures cannot
@@ -379,8 +359,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFWriterCreatePDF", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PDFWriterCreatePDF(strOutputPDFFile, strCreator, strAuthor, strTitle, strSubject, strKeywords, strProducer);
-            return returnValue;
+            return ocx.PDFWriterCreatePDF(strOutputPDFFile, strCreator, strAuthor, strTitle, strSubject, strKeywords, strProducer);
         }
         public virtual void PDFWriterDrawEllipse(short iPageNumber, int iDstX, int iDstY, int iWidth, int iHeight, short iBorderWidth, short iRed, short iGreen, short iBlue, bool bFill)
         {
@@ -416,8 +395,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFWriterDrawImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PDFWriterDrawImage(iPageNumber, strImageFile, iX, iY, iScaleX, iScaleY);
-            return returnValue;
+            return ocx.PDFWriterDrawImage(iPageNumber, strImageFile, iX, iY, iScaleX, iScaleY);
         }
         public virtual void PDFWriterDrawText(short iPageNumber, string strFontName, bool bBold, bool bItalic, bool bEmbed, int iX, int iY, string strText, short iFontSize, short iTextRed, short iTextGreen, short iTextBlue)
         {
@@ -433,8 +411,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PPTXAddImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PPTXAddImage(iSlideNo, strSourceImage);
-            return returnValue;
+            return ocx.PPTXAddImage(iSlideNo, strSourceImage);
         }
         public virtual bool PPTXCreate(string strOutputPPTXFile)
         {
@@ -442,8 +419,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PPTXCreate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PPTXCreate(strOutputPPTXFile);
-            return returnValue;
+            return ocx.PPTXCreate(strOutputPPTXFile);
         }
 
         public virtual bool PPTXAddText(short iSlideNo, string strText, short iCol, short iRow, string strFontName, short iFontSize, short iFgColorR, short iFgColorG, short iFgColorB, bool bBold, bool bItalic, bool bUnderline)
@@ -452,8 +428,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PPTXAddText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PPTXAddText(iSlideNo, strText, iCol, iRow, strFontName, iFontSize, iFgColorR, iFgColorG, iFgColorB, bBold, bItalic, bUnderline);
-            return returnValue;
+            return ocx.PPTXAddText(iSlideNo, strText, iCol, iRow, strFontName, iFontSize, iFgColorR, iFgColorG, iFgColorB, bBold, bItalic, bUnderline);
         }
         public virtual void PPTXSetBgColor(short iSlideNo, short iBgColorR, short iBgColorG, short iBgColorB)
         {
@@ -497,8 +472,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PPTXAddTitle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PPTXAddTitle(iSlideNo, strText, strFontName, iFontSize, iFgColorR, iFgColorG, iFgColorB, bBold, bItalic, bUnderline);
-            return returnValue;
+            return ocx.PPTXAddTitle(iSlideNo, strText, strFontName, iFontSize, iFgColorR, iFgColorG, iFgColorB, bBold, bItalic, bUnderline);
         }
         public virtual void SetControlFocus()
         {
@@ -514,8 +488,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("GetCurrentPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = ocx.GetCurrentPage();
-            return returnValue;
+            return ocx.GetCurrentPage();
         }
         public virtual short PDFFormFieldsCount()
         {
@@ -523,8 +496,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFFormFieldsCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = ocx.PDFFormFieldsCount();
-            return returnValue;
+            return ocx.PDFFormFieldsCount();
         }
         
         /// <summary>
@@ -537,8 +509,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFFormFieldsText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = ocx.PDFFormFieldsText(index);
-            return returnValue;
+            return ocx.PDFFormFieldsText(index);
         }
         public virtual short PDFFormFieldsIsCheck(short index)
         {
@@ -546,8 +517,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFFormFieldsIsCheck", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = ocx.PDFFormFieldsIsCheck(index);
-            return returnValue;
+            return ocx.PDFFormFieldsIsCheck(index);
         }
         public virtual bool PDFFormFieldsSetText(short index, string strText)
         {
@@ -555,8 +525,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFFormFieldsSetText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PDFFormFieldsSetText(index, strText);
-            return returnValue;
+            return ocx.PDFFormFieldsSetText(index, strText);
         }
         
         public virtual bool PDFFormFieldsSetChecked(short index, short iChecked)
@@ -565,8 +534,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFFormFieldsSetChecked", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PDFFormFieldsSetChecked(index, iChecked);
-            return returnValue;
+            return ocx.PDFFormFieldsSetChecked(index, iChecked);
         }
         public virtual bool PDFFormFieldsSetCboListBoxIndex(short index, short iSelCboListIndex)
         {
@@ -574,8 +542,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFFormFieldsSetCboListBoxIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PDFFormFieldsSetCboListBoxIndex(index, iSelCboListIndex);
-            return returnValue;
+            return ocx.PDFFormFieldsSetCboListBoxIndex(index, iSelCboListIndex);
         }
         public virtual short PDFFormFieldsWidgetType(short index)
         {
@@ -583,8 +550,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFFormFieldsWidgetType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = ocx.PDFFormFieldsWidgetType(index);
-            return returnValue;
+            return ocx.PDFFormFieldsWidgetType(index);
         }
         public virtual short PDFFormFieldsCboListBoxIndex(short index)
         {
@@ -592,8 +558,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFFormFieldsCboListBoxIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = ocx.PDFFormFieldsCboListBoxIndex(index);
-            return returnValue;
+            return ocx.PDFFormFieldsCboListBoxIndex(index);
         }
         public virtual string PDFFormFieldsLabel(short index)
         {
@@ -601,8 +566,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFFormFieldsLabel", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = ocx.PDFFormFieldsLabel(index);
-            return returnValue;
+            return ocx.PDFFormFieldsLabel(index);
         }
         /// <summary>
         /// This returns the control's result as a double and applies no rounding or range check of
@@ -614,10 +578,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("DeSkew", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The cast makes the double return type explicit whatever numeric type the interop
-            // call declares. It has no effect when that type is already double.
-            double returnValue =(double) ocx.DeSkew();
-            return returnValue;
+            return ocx.DeSkew();
         }
         public virtual bool AutoBorderRemove()
         {
@@ -625,8 +586,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("AutoBorderRemove", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.AutoBorderRemove();
-            return returnValue;
+            return ocx.AutoBorderRemove();
         }
         public virtual string PDFFormFieldsName(short index)
         {
@@ -634,8 +594,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFFormFieldsName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = ocx.PDFFormFieldsName(index);
-            return returnValue;
+            return ocx.PDFFormFieldsName(index);
         }
         /// <summary>
         /// This returns void, so the caller cannot learn here whether the output file was actually
@@ -655,8 +614,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("PDFExportText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.PDFExportText(strOutputFile, iPage, iOutputType);
-            return returnValue;
+            return ocx.PDFExportText(strOutputFile, iPage, iOutputType);
         }
         public virtual bool SavePDF(string strOutputPDFFile, bool bFastWebAccess)
         {
@@ -664,8 +622,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("SavePDF", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.SavePDF(strOutputPDFFile, bFastWebAccess);
-            return returnValue;
+            return ocx.SavePDF(strOutputPDFFile, bFastWebAccess);
         }
         /// <summary>
         /// The encryption mode is an int code forwarded as is. The owner password and the user
@@ -677,8 +634,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("SavePDFWithPassword", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.SavePDFWithPassword(strOutputPDFFile, bFastWebAccess, iEncrypeMode, strOwnerPassword, strUserPassword);
-            return returnValue;
+            return ocx.SavePDFWithPassword(strOutputPDFFile, bFastWebAccess, iEncrypeMode, strOwnerPassword, strUserPassword);
         }
         /// <summary>
         /// Each permission flag maps to one argument of the control call. Their order must match
@@ -690,8 +646,7 @@ namespace AxSCRIBBLELib
             {
                 throw new AxHost.InvalidActiveXStateException("SavePDFWithPermissions", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.SavePDFWithPermissions(strOutputPDFFile, bFastWebAccess, iEncrypeMode, bEnablePrint, bEnableHQPrint, bEnableModify, bEnableCopy, bEnableFillForm, bEnableModifyAnnotation, bEnableAssemblyDocument);
-            return returnValue;
+            return ocx.SavePDFWithPermissions(strOutputPDFFile, bFastWebAccess, iEncrypeMode, bEnablePrint, bEnableHQPrint, bEnableModify, bEnableCopy, bEnableFillForm, bEnableModifyAnnotation, bEnableAssemblyDocument);
         }
         public virtual void ClearDrawFillPie()
         {
